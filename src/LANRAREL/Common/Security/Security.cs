@@ -36,6 +36,23 @@ namespace LANRAREL.Common.Security
 
         public int type;
 
+        public static Security Create(string name)
+        {
+            switch (name)
+            {
+                case "RANDOM": return CreateRandom();
+                case "NULLSECURITY": return CreateNull();
+                case "ARCFOURSECURITY": return CreateARCFour();
+                case "MD5HASH": return CreateMD5Hash();
+                case "HMAC_MD5HASH": return CreateHMAC_MD5Hash();
+                case "COMPRESSARCFOURSECURITY": return CreateCompressARCFour();
+                case "DECOMPRESSARCFOURSECURITY": return CreateDecompressARCFour();
+                case "COMPRESSSECURITY": return CreateCompress();
+                case "DECOMPRESSSECURITY": return CreateDecompress();
+                default: throw new ArgumentException("unknown security " + name, nameof(name));
+            }
+        }
+
         public static Security CreateRandom()
         {
             return new Random();
@@ -120,7 +137,7 @@ namespace LANRAREL.Common.Security
 
     public sealed class MD5Hash : Security
     {
-        private readonly ObveTec.Crypto.MD5 md5 = ObveTec.Crypto.MD5.Create();
+        private readonly System.Security.Cryptography.MD5 md5 = System.Security.Cryptography.MD5.Create();
 
         private Octets context = new Octets();
 
@@ -153,7 +170,7 @@ namespace LANRAREL.Common.Security
         {
             try
             {
-                ObveTec.Crypto.MD5 md5 = ObveTec.Crypto.MD5.Create();
+                System.Security.Cryptography.MD5 md5 = System.Security.Cryptography.MD5.Create();
                 return new Octets(md5.ComputeHash(o.getBytes()));
             }
             catch (Exception) { return new Octets(); }
@@ -225,6 +242,109 @@ namespace LANRAREL.Common.Security
             m.Update(k_opad);
             m.Update(digest);
             return m.Final(digest);
+        }
+    }
+
+    /// <summary>RC4: SetParameter sets the key, Update turns the octets in place.</summary>
+    public sealed class ARCFourSecurity : Security
+    {
+        private byte[] perm = new byte[256];
+        private int index1;
+        private int index2;
+
+        internal ARCFourSecurity()
+        {
+            type = (int)SEC_ARC4;
+        }
+
+        public override Object Clone()
+        {
+            ARCFourSecurity o = new ARCFourSecurity();
+            o.perm = (byte[])perm.Clone();
+            o.index1 = index1;
+            o.index2 = index2;
+            return o;
+        }
+
+        public override void SetParameter(Octets param)
+        {
+            int keylen = param.size();
+            for (int i = 0; i < 256; i++)
+            {
+                perm[i] = (byte)i;
+            }
+            for (int i = 0, j = 0; i < 256; i++)
+            {
+                j = (j + perm[i] + param.getByte(i % keylen)) & 0xff;
+                byte k = perm[i]; perm[i] = perm[j]; perm[j] = k;
+            }
+            index1 = index2 = 0;
+        }
+
+        public override Octets Update(Octets o)
+        {
+            byte[] bytes = o.buffer();
+            for (int i = 0, n = o.size(); i < n; i++)
+            {
+                index1 = (index1 + 1) & 0xff;
+                index2 = (index2 + perm[index1]) & 0xff;
+                byte k = perm[index1]; perm[index1] = perm[index2]; perm[index2] = k;
+                bytes[i] ^= perm[(perm[index1] + perm[index2]) & 0xff];
+            }
+            return o;
+        }
+    }
+
+    public sealed class CompressARCFourSecurity : Security
+    {
+        private ARCFourSecurity arc4 = new ARCFourSecurity();
+        private Compress compress = new Compress();
+
+        internal CompressARCFourSecurity()
+        {
+            type = (int)SEC_COMPRESS_ARC4;
+        }
+
+        public override Object Clone()
+        {
+            CompressARCFourSecurity o = new CompressARCFourSecurity();
+            o.arc4 = (ARCFourSecurity)arc4.Clone();
+            o.compress = (Compress)compress.Clone();
+            return o;
+        }
+
+        public override void SetParameter(Octets o)
+        {
+            arc4.SetParameter(o);
+        }
+
+        public override Octets Update(Octets o)
+        {
+            compress.Update(o);
+            return arc4.Update(o);
+        }
+    }
+
+    public sealed class CompressSecurity : Security
+    {
+        private Compress compress = new Compress();
+
+        internal CompressSecurity()
+        {
+            type = (int)SEC_COMPRESS;
+        }
+
+        public override Object Clone()
+        {
+            CompressSecurity o = new CompressSecurity();
+            o.compress = (Compress)compress.Clone();
+            return o;
+        }
+
+        public override Octets Update(Octets o)
+        {
+            compress.Update(o);
+            return o;
         }
     }
 

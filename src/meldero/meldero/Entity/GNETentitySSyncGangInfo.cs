@@ -139,6 +139,25 @@ namespace meldero.meldero.Entity
         }
     }
 
+    /// <summary>
+    /// A compact count, then that many GangTeamMember entries.
+    /// </summary>
+    public class GangTeam
+    {
+        public List<GangTeamMember> members = new List<GangTeamMember>();
+
+        public GangTeam Jiexi(LANRAREL.Common.OctetsStream os)
+        {
+            uint len = os.uncompact_uint32();
+            while (len-- >= 1)
+            {
+                members.Add(new GangTeamMember().Jiexi(os));
+            }
+
+            return this;
+        }
+    }
+
     public class SSyncGangInfo
     {
         /// <summary>
