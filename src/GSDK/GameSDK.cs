@@ -65,7 +65,7 @@ namespace GSDK
     {
         public ServerList get_server_list()
         {
-            RestClient client = new RestClient("https://dir.daldavia.qq.com:10001");
+            RestClient client = new RestClient(System.Environment.GetEnvironmentVariable("DALDAVIA_SERVER_LIST") ?? "https://dir.daldavia.qq.com:10001");
             client.UserAgent = "Dalvik/2.1.0 (Linux; U; Android 7.1.1; ONEPLUS A5010 Build/NMF26X)";
             RestRequest request = new RestRequest("servers", Method.GET, RestSharp.DataFormat.Xml);
             IRestResponse response = client.Execute(request);

@@ -22,6 +22,7 @@ namespace GameMgr
         private Stream stream;
         private readonly object sendLock = new object();
         private volatile bool closed;
+        private Thread receiver;
 
         public bool Connect(string address, int port)
         {
@@ -47,7 +48,8 @@ namespace GameMgr
             var extendBody = new MemoryStream();
             ProtoBuf.Serializer.Serialize(extendBody, extend);
             var login = new UserLogin { account = g.msdk_json.openid, token = g.msdk_json.token, extend = extendBody.ToArray() };
-            new Thread(ReceiveLoop) { IsBackground = true, Name = "LogicNet" }.Start();
+            receiver = new Thread(ReceiveLoop) { IsBackground = true, Name = "LogicNet" };
+            receiver.Start();
             Log("正在登录游戏...");
             return Send(MSG_TYPE.MSG_USER_LOGIN, login);
         }
@@ -56,6 +58,10 @@ namespace GameMgr
         {
             closed = true;
             client?.Close();
+            if (receiver != null && receiver != Thread.CurrentThread)
+            {
+                receiver.Join(2000);
+            }
         }
 
         public bool SendMessage(CHAT_TYPE type, string text, ulong targetId)

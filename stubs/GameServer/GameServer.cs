@@ -45,8 +45,8 @@ namespace GameServerStub
         {
             game.Start();
             list.Start();
-            Loop(() => { var c = game.AcceptTcpClient(); Loop(new Session(this, c).Run, true); });
-            Loop(() => ServeList(list.AcceptTcpClient()));
+            Accept(game, c => new Session(this, c).Run());
+            Accept(list, ServeList);
         }
 
         public void Stop()
@@ -59,13 +59,25 @@ namespace GameServerStub
             }
         }
 
-        private static void Loop(Action step, bool once = false)
+        private static void Accept(TcpListener listener, Action<TcpClient> serve)
+        {
+            InThread(() =>
+            {
+                while (true)
+                {
+                    TcpClient c = listener.AcceptTcpClient();
+                    InThread(() => serve(c));
+                }
+            });
+        }
+
+        private static void InThread(Action work)
         {
             new Thread(() =>
             {
                 try
                 {
-                    do step(); while (!once);
+                    work();
                 }
                 catch (Exception e) when (e is SocketException || e is IOException || e is ObjectDisposedException) { }
             }) { IsBackground = true }.Start();

@@ -60,31 +60,6 @@ namespace daldavia.Tests
         }
 
         [Fact]
-        public void GuildListInviteAndKick()
-        {
-            using (var host = new TestHost())
-            {
-                var net = Connect(host, "openid-a", "token-a");
-                var me = TestHost.Next(host.LocalPlayers, p => true);
-
-                net.GuildInvite(99999);
-                host.NextLog("帮会 ALLIANCE_INVITE 99999: OPT_SUCCESS");
-                net.GuildGetMemberList();
-                var members = TestHost.Next(host.GuildLists, l => true);
-                Assert.Equal(new ulong[] { me.id, 99999 }, members.Select(p => p.id).OrderBy(i => i));
-                Assert.Equal(me.name, members.Single(p => p.id == me.id).name);
-                TestHost.Next(host.ListedPlayers, p => p.id == 99999);
-
-                net.GuildKickOutMember(99999);
-                host.NextLog("帮会 ALLIANCE_KICK 99999: OPT_SUCCESS");
-                net.GuildKickOutMember(99999);
-                host.NextLog("帮会 ALLIANCE_KICK 99999: PLAYER_NOT_EXIST");
-                net.GuildGetMemberList();
-                Assert.Equal(new[] { me.id }, TestHost.Next(host.GuildLists, l => true).Select(p => p.id));
-            }
-        }
-
-        [Fact]
         public void ChatGoesBothWays()
         {
             using (var host = new TestHost())

@@ -48,6 +48,15 @@ namespace daldavia.Tests
             throw new TimeoutException("nothing wanted arrived");
         }
 
+        /// <summary>A GameLogic as the host creates it, reading the server list from the stand-in.</summary>
+        public GameLogic NewGameLogic(string plat, string serverName, string scanner = "tester")
+        {
+            Environment.SetEnvironmentVariable("DALDAVIA_SERVER_LIST", "http://127.0.0.1:" + Server.ListPort);
+            Environment.SetEnvironmentVariable("LOGINPLAT_USER", scanner);
+            return new GameLogic(LocalPlayers.Add, (channel, msg) => Messages.Add(Tuple.Create(channel, msg)),
+                                 ListedPlayers.Add, Logs.Add, plat, serverName, "user", "pass");
+        }
+
         public string NextLog(string part) => Next(Logs, l => l.Contains(part));
 
         public void Dispose()
