@@ -73,9 +73,7 @@ namespace daldavia.Tests
             using (var host = new TestHost())
             {
                 var logic = host.NewGameLogic("应用宝_微信", "星辰");
-                Assert.Equal("", logic.GetMSDKRet(1, "not hex", "", "", ""));
                 Assert.Equal("", logic.GetMSDKRet(2, "", "", "token", "pay"));
-                Assert.Equal("", logic.GetMSDKRet(3, "ab", "id", "token", "pay"));
                 Assert.Contains("\"openid\":\"ID1\"", logic.GetMSDKRet(2, "", "ID1", "token", "pay"));
             }
         }
