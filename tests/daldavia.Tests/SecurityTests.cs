@@ -71,6 +71,7 @@ namespace daldavia.Tests
             var key = new Octets("shared key");
             var send = Security.Create(sender);
             var recv = Security.Create(receiver);
+            Assert.NotEqual(send.type, recv.type);
             send.SetParameter(key);
             recv.SetParameter(key);
             foreach (var text in new[] { string.Concat(Enumerable.Repeat("公会消息 guild message ", 40)), "", "second" })

@@ -385,7 +385,7 @@ namespace LANRAREL.Common.Security
 
         internal DecompressSecurity()
         {
-            type = (int)SEC_COMPRESS;
+            type = (int)SEC_DECOMPRESS;
         }
 
         public override Object Clone()
