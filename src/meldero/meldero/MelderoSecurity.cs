@@ -42,14 +42,14 @@ namespace meldero.meldero
       this.iSec = LANRAREL.Common.Security.Security.Create("NULLSECURITY");
     }
 
-    public LANRAREL.Common.Octets encode(LANRAREL.Common.Octets tmp)
+    public LANRAREL.Common.Octets encode(LANRAREL.Common.Octets data)
     {
-      return this.oSec.Update(tmp);
+      return this.oSec.Update(data);
     }
 
-    public LANRAREL.Common.Octets decode(LANRAREL.Common.Octets tmp)
+    public LANRAREL.Common.Octets decode(LANRAREL.Common.Octets data)
     {
-      return this.iSec.Update(tmp);
+      return this.iSec.Update(data);
     }
 
     public void setKey(LANRAREL.Common.Octets sk)
